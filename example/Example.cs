@@ -1,5 +1,4 @@
 #:project ../src/Plugin.Extension.csproj
-using System;
 using Plugin.Extension;
 using Serilog;
 
